@@ -1769,7 +1769,7 @@ namespace GarnoTo
             }
             else
             {
-                WebBrowser2.Navigate(@"G:\test.html");
+                WebBrowser2.Navigate(appPath + @"\test.html");
                 string lol1 = WebBrowser2.DocumentText;
                 Console.WriteLine(HTMLToText(lol1));
                 string nowyTekst = HTMLToText(lol1);
@@ -1845,13 +1845,13 @@ namespace GarnoTo
                 }
             }
 
-            var writer = MyProject.Computer.FileSystem.OpenTextFileWriter(@"G:\test.html", false);
+            var writer = MyProject.Computer.FileSystem.OpenTextFileWriter(appPath + @"\test.html", false);
             for (int k = 1, loopTo = counter; k <= loopTo; k++)
                 new_string = new_string + html[k] + "\r\n";
             writer.WriteLine(RichTextBox1.Text);
             writer.Close();
-            WebBrowser2.Navigate(@"G:\test.html");
-            WebBrowser3.Navigate(@"G:\test.html");
+            WebBrowser2.Navigate(appPath + @"\test.html");
+            WebBrowser3.Navigate(appPath + @"\test.html");
         }
 
         private void RichTextBox1_TextChanged(object sender, EventArgs e)
@@ -1874,7 +1874,7 @@ namespace GarnoTo
                 string index = TextBox2.Text;
                 HttpStatusCode status_code = HttpStatusCode.ExpectationFailed;
                 var response = PostResponse(
-                    "https://api.baselinker.com/connector.php",
+                    ConfigurationManager.AppSettings["baselinker_url"],
                     "token=" + MyProject.Forms.settings_form.TextBox1.Text + "&method=getProductsData&parameters={\"storage_id\": 1,\"products\": [" + TextBox2.Text + "]}",
                     ref status_code);
                 Console.WriteLine("token=<BASELINKER_TOKEN> &method=getProductsData &parameters={\"storage_id\": 1, \"products\": [2924491]} ");
@@ -1926,10 +1926,10 @@ namespace GarnoTo
                     string otput_code = HTMLToText(convert_html);
                     RichTextBox1.Text = otput_code;
                     // Set same source [test.html] 
-                    var writer = MyProject.Computer.FileSystem.OpenTextFileWriter(@"G:\test.html", false);
+                    var writer = MyProject.Computer.FileSystem.OpenTextFileWriter(appPath + @"\test.html", false);
                     writer.WriteLine(otput_code);
                     writer.Close();
-                    WebBrowser2.Navigate(@"G:\test.html");
+                    WebBrowser2.Navigate(appPath + @"\test.html");
                 }
             }
         }
@@ -2147,6 +2147,7 @@ namespace GarnoTo
 
                             case "baselinker_token":
                                 {
+                                    MyProject.Forms.settings_form.TextBox1.Text = appSettings[key];
                                     break;
                                 }
 
@@ -2213,15 +2214,15 @@ namespace GarnoTo
         // Load from html clipboard
         private void Button13_Click(object sender, EventArgs e)
         {
-            var writer = MyProject.Computer.FileSystem.OpenTextFileWriter(@"G:\test.html", false);
+            var writer = MyProject.Computer.FileSystem.OpenTextFileWriter(appPath + @"\test.html", false);
             writer.WriteLine(Clipboard.GetText());
             writer.Close();
-            WebBrowser2.Navigate(@"G:\test.html");
+            WebBrowser2.Navigate(appPath + @"\test.html");
         }
         // Copy html to clipboard
         private void Button11_Click(object sender, EventArgs e)
         {
-            var reader = MyProject.Computer.FileSystem.OpenTextFileReader(@"G:\test.html");
+            var reader = MyProject.Computer.FileSystem.OpenTextFileReader(appPath + @"\test.html");
             string contentAll = reader.ReadToEnd();
             Clipboard.SetText(contentAll);
             reader.Close();
