@@ -98,7 +98,6 @@ namespace BaseLinkerStub
             {
                 if (!(data[id.ToString()] is JObject product))
                     return Error("ERROR_PRODUCT_ID", "No product with id " + id);
-                product = (JObject)product.DeepClone();
                 product["images"] = new JArray(product["images"].Select(image => images + image));
                 products[id.ToString()] = product;
             }
