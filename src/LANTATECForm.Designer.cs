@@ -820,7 +820,17 @@ namespace GarnoTo
             [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Usage", "CA2214:DoNotCallOverridableMethodsInConstructors")]
             set
             {
+                KeyEventHandler Button1_KeyDownEventHandler = Button1_KeyDown;
+                if (_TextBox1 != null)
+                {
+                    _TextBox1.KeyDown -= Button1_KeyDownEventHandler;
+                }
+
                 _TextBox1 = value;
+                if (_TextBox1 != null)
+                {
+                    _TextBox1.KeyDown += Button1_KeyDownEventHandler;
+                }
             }
         }
 
@@ -1602,9 +1612,9 @@ namespace GarnoTo
 
         public string HTMLToText(string HTMLCode)
         {
-            HTMLCode = HTMLCode.Replace(@"\n", " ");
-            HTMLCode = HTMLCode.Replace(@"\t", " ");
-            HTMLCode = Regex.Replace(HTMLCode, @"\\s+", "  ");
+            HTMLCode = HTMLCode.Replace("\n", " ");
+            HTMLCode = HTMLCode.Replace("\t", " ");
+            HTMLCode = Regex.Replace(HTMLCode, @"\s+", " ");
 
             // Remove HEAD tag
             HTMLCode = Regex.Replace(HTMLCode, @"<head.*?</head>", ""
@@ -1770,9 +1780,9 @@ namespace GarnoTo
             else
             {
                 WebBrowser2.Navigate(appPath + @"\test.html");
-                string lol1 = WebBrowser2.DocumentText;
-                Console.WriteLine(HTMLToText(lol1));
+                string lol1 = MyProject.Computer.FileSystem.FileExists(appPath + @"\test.html") ? MyProject.Computer.FileSystem.ReadAllText(appPath + @"\test.html") : "";
                 string nowyTekst = HTMLToText(lol1);
+                Console.WriteLine(nowyTekst);
                 RichTextBox1.Text = nowyTekst;
             }
         }
@@ -1886,7 +1896,7 @@ namespace GarnoTo
                 }
                 else
                 {
-                    response_str = "NULL";
+                    response_str = "null";
                 }
 
                 RichTextBox3.Text = "Response Code: " + Conversions.ToString((int)status_code) + "\r\n" + "Response String: " + response_str;
@@ -1894,7 +1904,7 @@ namespace GarnoTo
                 ProgressBar1.ForeColor = System.Drawing.Color.Red;
                 // This spaghetti code is serialized json object
                 JToken parsed_json = (JToken)JsonConvert.DeserializeObject(response_str);
-                if (Operators.ConditionalCompareObjectEqual(parsed_json["status"], "ERROR", false))
+                if (parsed_json is null || Operators.ConditionalCompareObjectEqual(parsed_json["status"], "ERROR", false))
                     MessageBox.Show("Nie znaleziono przedmiotu [ błędne id produktu bądź zły format JSON ]");
                 else
                 {
@@ -1980,6 +1990,8 @@ namespace GarnoTo
                     var reader = new System.IO.StreamReader(oStream);
                     string responseString = reader.ReadToEnd();
                     statusCode = ((System.Net.HttpWebResponse)ex.Response).StatusCode;
+                    reader.Close();
+                    ex.Response.Close();
                 }
                 else
                 {
@@ -2027,6 +2039,7 @@ namespace GarnoTo
                 count += 1;
             }
             while (stringReader0 is object);
+            fileReader0.Close();
             fileReader0 = MyProject.Computer.FileSystem.OpenTextFileReader(appPath + @"\h1.txt");
             h1_lines = new string[(count - 2 + 1)];
             do
@@ -2039,7 +2052,7 @@ namespace GarnoTo
                 }
             }
             while (stringReader0 is object);
-            Console.WriteLine("?" + h1_lines[3]);
+            Console.WriteLine("?" + h1_lines.ElementAtOrDefault(3));
             fileReader0.Close();
             var fileReader1 = MyProject.Computer.FileSystem.OpenTextFileReader(appPath + @"\h2.txt");
             string stringReader1;
@@ -2051,6 +2064,7 @@ namespace GarnoTo
                 count2 += 1;
             }
             while (stringReader1 is object);
+            fileReader1.Close();
             fileReader1 = MyProject.Computer.FileSystem.OpenTextFileReader(appPath + @"\h2.txt");
             h2_lines = new string[(count2 - 2 + 1)];
             do
@@ -2074,6 +2088,7 @@ namespace GarnoTo
                 count3 += 1;
             }
             while (stringReader2 is object);
+            fileReader2.Close();
             fileReader2 = MyProject.Computer.FileSystem.OpenTextFileReader(appPath + @"\h2s.txt");
             h3_lines = new string[(count3 + 1)];
             do

@@ -190,7 +190,7 @@ public class JobTests : IDisposable
     }
 
     [Fact]
-    public void ConvertPreviewAsksForResourcesFirst()
+    public void ConvertPreviewAsksForResourcesThenConvertsTestHtml()
     {
         var form = ShowMainForm();
         form.TabControl1.SelectedTab = form.TabPage2;
@@ -198,6 +198,12 @@ public class JobTests : IDisposable
 
         Assert.Equal("Wczytaj najpierw zasoby!", MessageShownBy(() => form.Button1.PerformClick()));
         Assert.Equal("bez zmian", form.RichTextBox1.Text);
+
+        // the previewed test.html itself is converted, not the browser's document, which loads later
+        LoadResourcesFromMenu(form);
+        File.WriteAllText(TestHtml, "<p>Przedmiotem aukcji jest alternator<br>Opel Astra H</p>");
+        form.Button1.PerformClick();
+        Assert.Equal("<p>Przedmiotem aukcji jest alternator</p><h1>Opel Astra H</h1>", form.RichTextBox1.Text);
     }
 
     [Fact]
@@ -265,6 +271,8 @@ public class JobTests : IDisposable
             form.TextBox2.Text = "999";
             Assert.StartsWith("Nie znaleziono przedmiotu", MessageShownBy(() => form.Button3.PerformClick()));
         }
+        // no answer from BaseLinker at all
+        Assert.StartsWith("Nie znaleziono przedmiotu", MessageShownBy(() => MyProject.Forms.LANTATEC.Button3.PerformClick()));
     }
 
     [Fact]
