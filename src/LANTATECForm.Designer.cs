@@ -2237,6 +2237,8 @@ namespace GarnoTo
         // Copy html to clipboard
         private void Button11_Click(object sender, EventArgs e)
         {
+            if (!MyProject.Computer.FileSystem.FileExists(appPath + @"\test.html"))
+                return;
             var reader = MyProject.Computer.FileSystem.OpenTextFileReader(appPath + @"\test.html");
             string contentAll = reader.ReadToEnd();
             Clipboard.SetText(contentAll);

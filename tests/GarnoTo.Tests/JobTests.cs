@@ -231,7 +231,12 @@ public class JobTests : IDisposable
     {
         var form = ShowMainForm();
         form.TabControl1.SelectedTab = form.TabPage2;
+        // nothing previewed yet: nothing to copy
+        File.Delete(TestHtml);
         Clipboard.SetText("<p>Opis ze schowka</p>");
+        form.Button11.PerformClick();
+        Assert.Equal("<p>Opis ze schowka</p>", Clipboard.GetText());
+
         form.Button13.PerformClick();
         Assert.Equal("<p>Opis ze schowka</p>" + Environment.NewLine, File.ReadAllText(TestHtml));
 
