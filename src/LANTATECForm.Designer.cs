@@ -1922,7 +1922,7 @@ namespace GarnoTo
                             string image_url = Conversions.ToString(parsed_json["products"][index]["images"][test_image_url_c]);
                             test_image_url_c += 1;
                         }
-                        catch (Exception ex)
+                        catch (Exception)
                         {
                             Label9.Text = Conversions.ToString(test_image_url_c);
                             if (test_image_url_c == 1)
@@ -1995,11 +1995,10 @@ namespace GarnoTo
                 }
                 else
                 {
-                    string responseString = "";
                     statusCode = HttpStatusCode.ExpectationFailed;
                 }
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 statusCode = HttpStatusCode.ExpectationFailed;
             }
@@ -2174,7 +2173,7 @@ namespace GarnoTo
                     }
                 }
             }
-            catch (ConfigurationErrorsException err)
+            catch (ConfigurationErrorsException)
             {
                 Console.WriteLine("Error reading app settings");
             }
@@ -2191,7 +2190,7 @@ namespace GarnoTo
                     result = "Not found";
                 Console.WriteLine(result);
             }
-            catch (ConfigurationErrorsException err)
+            catch (ConfigurationErrorsException)
             {
                 Console.WriteLine("Error reading app settings");
             }
@@ -2215,7 +2214,7 @@ namespace GarnoTo
                 configFile.Save(ConfigurationSaveMode.Modified);
                 ConfigurationManager.RefreshSection(configFile.AppSettings.SectionInformation.Name);
             }
-            catch (ConfigurationErrorsException err)
+            catch (ConfigurationErrorsException)
             {
                 Console.WriteLine("Error writing app settings");
             }
