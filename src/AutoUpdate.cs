@@ -13,7 +13,7 @@ namespace GarnoTo
     // (folder lub adres z plikami version.txt i GarnoTo.exe)
     public class AutoUpdate
     {
-        public bool a(ref string CommandLine)
+        public bool UpdateAndRestart(ref string CommandLine)
         {
             string update_url = ConfigurationManager.AppSettings["update_url"];
             if (string.IsNullOrEmpty(update_url))

@@ -2152,7 +2152,7 @@ namespace GarnoTo
                                     {
                                         MyProject.Forms.settings_form.CheckBox3.Checked = true;
                                         var new_update = new AutoUpdate();
-                                        if (new_update.a(ref CommandLine))
+                                        if (new_update.UpdateAndRestart(ref CommandLine))
                                             return;
                                     }
 

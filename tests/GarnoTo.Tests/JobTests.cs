@@ -294,11 +294,11 @@ public class JobTests : IDisposable
         try
         {
             File.WriteAllText(Path.Combine(source, "version.txt"), "0.1.0.0");
-            Assert.False(new AutoUpdate().a(ref command_line));
+            Assert.False(new AutoUpdate().UpdateAndRestart(ref command_line));
             Assert.Equal(running, File.ReadAllBytes(program));
 
             File.WriteAllText(Path.Combine(source, "version.txt"), "0.2.0.0");
-            Assert.True(new AutoUpdate().a(ref command_line));
+            Assert.True(new AutoUpdate().UpdateAndRestart(ref command_line));
             Assert.Equal(File.ReadAllBytes(Path.Combine(source, "GarnoTo.exe")), File.ReadAllBytes(program));
             Assert.Equal(running, File.ReadAllBytes(program + ".old"));
         }
