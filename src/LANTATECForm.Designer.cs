@@ -1605,7 +1605,7 @@ namespace GarnoTo
         private string[] h2_lines;
         private string[] h3_lines;
         private bool load_resources;
-        private int test_image_url_c;
+        private int image_count;
         private string appPath;
         public string CommandLine;
         #region Other stuff
@@ -1638,20 +1638,18 @@ namespace GarnoTo
             sbHTML.Replace("<br>", "wsz<br>");
             sbHTML.Replace("<br ", "wsz<br ");
             sbHTML.Replace("<p ", "<p ");
-            string test1 = sbHTML.ToString();
+            string text = Regex.Replace(sbHTML.ToString(), "<[^>]*>", "");
+            text = Regex.Replace(text, "wszwszwszwszwsz", "<br>");
+            text = Regex.Replace(text, "wszwszwszwsz", "<br>");
+            text = Regex.Replace(text, "wszwszwsz", "<br>");
+            text = Regex.Replace(text, "wszwsz", "<br>");
 
-            string test2 = Regex.Replace(test1, "<[^>]*>", "");
-            test2 = Regex.Replace(test2, "wszwszwszwszwsz", "<br>");
-            test2 = Regex.Replace(test2, "wszwszwszwsz", "<br>");
-            test2 = Regex.Replace(test2, "wszwszwsz", "<br>");
-            test2 = Regex.Replace(test2, "wszwsz", "<br>");
-
-            test2 = Regex.Replace(test2, @"^(.*?)PRZEDMIOTEM", "PRZEDMIOTEM");
-            test2 = Regex.Replace(test2, @"^(.*?)Przedmiotem", "Przedmiotem");
-            test2 = test2.Replace("|h1|<br>", "<br>|h1|");
-            test2 = test2.Replace("|h2|<br>", "<br>|h2|");
-            test2 = Regex.Replace(test2, @"\|h(\d+)\|(.*?)<br>", "<h$1>$2</h$1>");
-            test2 = Regex.Replace(test2, "wsz", "<br>");
+            text = Regex.Replace(text, @"^(.*?)PRZEDMIOTEM", "PRZEDMIOTEM");
+            text = Regex.Replace(text, @"^(.*?)Przedmiotem", "Przedmiotem");
+            text = text.Replace("|h1|<br>", "<br>|h1|");
+            text = text.Replace("|h2|<br>", "<br>|h2|");
+            text = Regex.Replace(text, @"\|h(\d+)\|(.*?)<br>", "<h$1>$2</h$1>");
+            text = Regex.Replace(text, "wsz", "<br>");
 
             if (CheckBox1.Checked)
             {
@@ -1659,17 +1657,16 @@ namespace GarnoTo
             }
 
 
-            Console.WriteLine(test2);
+            Console.WriteLine(text);
 
-            string lastfunction = test2;
-            string[] lines = Regex.Split(lastfunction, "<[^>]*>");
+            string[] lines = Regex.Split(text, "<[^>]*>");
             int first = -1;
             int line_count = 0;
-            bool dupa = false;
+            bool in_oe_numbers = false;
             bool no_changes_made = false;
             string fulltext = "";
-            bool nam_proba_seek = false;
-            bool nam_proba_seek2 = false;
+            bool h1_found = false;
+            bool h2_found = false;
             int h1_elements = 0;
             int h2_elements = 0;
             string[] h1_results = new string[1];
@@ -1699,17 +1696,17 @@ namespace GarnoTo
                     }
                     if ((line.ToLower().IndexOf("nr. oe") > -1) | (line.ToLower().IndexOf("nr oe") > -1) | (line.ToLower().IndexOf("nr.oe") > -1) | (line.ToLower().IndexOf("nr.oe zamienne") > -1) | (line.ToLower().IndexOf("nr zamienne") > -1) | (line.ToLower().IndexOf("nr oe zamienne") > -1))
                     {
-                        dupa = false;
+                        in_oe_numbers = false;
                         line = "<b>" + line + "</b><br>";
-                        dupa = true; no_changes_made = true;
+                        in_oe_numbers = true; no_changes_made = true;
                     }
                     if ((line.ToLower().IndexOf("zastosowanie") > -1) | (line.ToLower().IndexOf("pasuje do") > -1))
                     {
-                        dupa = false;
+                        in_oe_numbers = false;
                         no_changes_made = true;
                         line = "<p>" + line + "</p>";
                     }
-                    if (dupa & !((line.ToLower().IndexOf("nr. oe") > -1) | (line.ToLower().IndexOf("nr oe") > -1) | (line.ToLower().IndexOf("nr.oe") > -1) | (line.ToLower().IndexOf("nr.oe zamienne") > -1) | (line.ToLower().IndexOf("nr zamienne") > -1) | (line.ToLower().IndexOf("nr oe zamienne") > -1)))
+                    if (in_oe_numbers & !((line.ToLower().IndexOf("nr. oe") > -1) | (line.ToLower().IndexOf("nr oe") > -1) | (line.ToLower().IndexOf("nr.oe") > -1) | (line.ToLower().IndexOf("nr.oe zamienne") > -1) | (line.ToLower().IndexOf("nr zamienne") > -1) | (line.ToLower().IndexOf("nr oe zamienne") > -1)))
                     {
                         line = "<li>" + line + "</li><br>";
                         no_changes_made = true;
@@ -1720,14 +1717,14 @@ namespace GarnoTo
                         if (line.ToLower().IndexOf(current_parse.ToLower()) > -1)
                         {
                             line = "<h1>" + line + "</h1>";
-                            nam_proba_seek = true;
+                            h1_found = true;
                             no_changes_made = true;
                             h1_results = new string[(h1_elements + 1)];
                             h1_results[h1_elements] = line;
                             h1_elements += 1;
                         }
                     }
-                    if (nam_proba_seek)
+                    if (h1_found)
                     {
                         foreach (string current_parse in h2_lines)
                         {
@@ -1735,13 +1732,13 @@ namespace GarnoTo
                             {
                                 line = "<h2>" + line + "</h2>";
                                 no_changes_made = true;
-                                nam_proba_seek2 = true;
+                                h2_found = true;
                                 h2_results = new string[(h2_elements + 1)];
                                 h2_results[h2_elements] = line;
                                 h2_elements += 1;
                             }
                         }
-                        if (nam_proba_seek2 & !no_changes_made)
+                        if (h2_found & !no_changes_made)
                         {
                             line = "<li>" + line + "</li>";
                         }
@@ -1750,9 +1747,7 @@ namespace GarnoTo
                     fulltext += line;
                 }
             }
-            string source = test2;
-            string delimStr = "<br>";
-            string[] arrB = source.Split(new string[] { delimStr }, StringSplitOptions.None);
+            string[] arrB = text.Split(new string[] { "<br>" }, StringSplitOptions.None);
             foreach (string item in arrB)
             {
                 Console.WriteLine(item);
@@ -1765,7 +1760,7 @@ namespace GarnoTo
             this.KeyDown += Button1_KeyDown;
             this.Load += LANTATEC_Load;
             this.load_resources = false;
-            this.test_image_url_c = 0;
+            this.image_count = 0;
             appPath = Application.StartupPath;
             InitializeComponent();
         }
@@ -1780,8 +1775,8 @@ namespace GarnoTo
             else
             {
                 WebBrowser2.Navigate(appPath + @"\test.html");
-                string lol1 = MyProject.Computer.FileSystem.FileExists(appPath + @"\test.html") ? MyProject.Computer.FileSystem.ReadAllText(appPath + @"\test.html") : "";
-                string nowyTekst = HTMLToText(lol1);
+                string html = MyProject.Computer.FileSystem.FileExists(appPath + @"\test.html") ? MyProject.Computer.FileSystem.ReadAllText(appPath + @"\test.html") : "";
+                string nowyTekst = HTMLToText(html);
                 Console.WriteLine(nowyTekst);
                 RichTextBox1.Text = nowyTekst;
             }
@@ -1811,8 +1806,7 @@ namespace GarnoTo
             string[] html = new string[31];
             int counter = 0;
             string[] lines = RichTextBox1.Lines;
-            int linesUbound = lines.GetUpperBound(0);
-            for (int i = 0; i <= linesUbound; i++)
+            for (int i = 0; i < lines.Length; i++)
             {
                 switch (i)
                 {
@@ -1856,7 +1850,7 @@ namespace GarnoTo
             }
 
             var writer = MyProject.Computer.FileSystem.OpenTextFileWriter(appPath + @"\test.html", false);
-            for (int k = 1, loopTo = counter; k <= loopTo; k++)
+            for (int k = 1; k <= counter; k++)
                 new_string = new_string + html[k] + "\r\n";
             writer.WriteLine(RichTextBox1.Text);
             writer.Close();
@@ -1913,19 +1907,19 @@ namespace GarnoTo
                     TextBox5.Text = Conversions.ToString(parsed_json["products"][index]["ean"]);
                     PictureBox1.ImageLocation = Conversions.ToString(parsed_json["products"][index]["images"][0]);
                     Console.WriteLine(parsed_json["products"][index]["images"][0]);
-                    test_image_url_c = 0;
+                    image_count = 0;
                     Label8.BackColor = System.Drawing.Color.Transparent;
                     while (true)
                     {
                         try
                         {
-                            string image_url = Conversions.ToString(parsed_json["products"][index]["images"][test_image_url_c]);
-                            test_image_url_c += 1;
+                            string image_url = Conversions.ToString(parsed_json["products"][index]["images"][image_count]);
+                            image_count += 1;
                         }
                         catch (Exception)
                         {
-                            Label9.Text = Conversions.ToString(test_image_url_c);
-                            if (test_image_url_c == 1)
+                            Label9.Text = Conversions.ToString(image_count);
+                            if (image_count == 1)
                                 Label8.BackColor = System.Drawing.Color.Maroon;
                             break;
                         }
@@ -1933,11 +1927,11 @@ namespace GarnoTo
 
                     GroupBox2.Visible = true;
                     string convert_html = Conversions.ToString(parsed_json["products"][index]["description"]);
-                    string otput_code = HTMLToText(convert_html);
-                    RichTextBox1.Text = otput_code;
+                    string output_code = HTMLToText(convert_html);
+                    RichTextBox1.Text = output_code;
                     // Set same source [test.html] 
                     var writer = MyProject.Computer.FileSystem.OpenTextFileWriter(appPath + @"\test.html", false);
-                    writer.WriteLine(otput_code);
+                    writer.WriteLine(output_code);
                     writer.Close();
                     WebBrowser2.Navigate(appPath + @"\test.html");
                 }
